@@ -7,6 +7,5 @@ oggetti = rs.GetObjects("Seleziona i solidi", 8 | 16, preselect=True)
 if oggetti:
     metallo = rs.ListBox(sorted(DENSITA), "Metallo", "PesoMetalli")
     if metallo:
-        volumi = [rs.SurfaceVolume(obj) for obj in oggetti]
-        cm3 = sum(v[0] for v in volumi if v) * rs.UnitScale(3) ** 3
+        cm3 = sum(v[0] for v in map(rs.SurfaceVolume, oggetti) if v) * rs.UnitScale(3) ** 3
         print("%s: %.2f cm3, %.3f kg" % (metallo, cm3, cm3 * DENSITA[metallo] / 1000))

@@ -6,6 +6,7 @@ using Rhino.Commands;
 
 namespace PesoMetalli
 {
+    [CommandStyle(Style.ScriptRunner)]
     public class PesoMetalliCommand : Command
     {
         public override string EnglishName => "PesoMetalli";
@@ -28,9 +29,7 @@ namespace PesoMetalli
 
                 // The path is quoted so folders with spaces still work; Success only means the
                 // script was started, not that it finished cleanly.
-                RhinoApp.RunScript("! _-RunPythonScript \"" + pyPath + "\"", false);
-
-                return Result.Success;
+                return RhinoApp.RunScript("! _-RunPythonScript \"" + pyPath + "\"", false) ? Result.Success : Result.Failure;
             }
             catch (Exception ex)
             {

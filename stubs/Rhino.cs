@@ -1,18 +1,18 @@
-// Stand-in for Rhino and RhinoCommon: what PesoMetalli uses, and Rhino's start.
+// Stand-in for Rhino: what PesoMetalli uses, and Rhino's start.
+using System;
+
 namespace Rhino
 {
     public class RhinoDoc { }
 
     public static class RhinoApp
     {
-        public static void WriteLine(string message) => System.Console.WriteLine(message);
+        public static void WriteLine(string message) => Console.WriteLine(message);
 
-        // Serves only `! _-RunPythonScript "file"`, with python3.
-        public static bool RunScript(string script, bool echo)
-        {
-            System.Diagnostics.Process.Start("python3", script.Substring(script.IndexOf('"'))).WaitForExit();
-            return true;
-        }
+        // Runs `! _-RunPythonScript "file"` with python3, for a script runner command only.
+        public static bool RunScript(string script, bool echo) =>
+            Attribute.IsDefined(typeof(PesoMetalli.PesoMetalliCommand), typeof(Commands.CommandStyleAttribute))
+            && System.Diagnostics.Process.Start("python3", script.Substring(script.IndexOf('"'))).WaitForExit(-1);
     }
 }
 
@@ -27,13 +27,19 @@ namespace Rhino.Commands
 
     public enum RunMode { Interactive }
 
+    public enum Style { ScriptRunner }
+
+    public class CommandStyleAttribute : Attribute
+    {
+        public CommandStyleAttribute(Style styles) { }
+    }
+
     public abstract class Command
     {
         public abstract string EnglishName { get; }
 
         protected abstract Result RunCommand(RhinoDoc doc, RunMode mode);
 
-        // Rhino loads the plug-in; the user types PesoMetalli.
         static int Main()
         {
             new PesoMetalli.PesoMetalliPlugIn();

@@ -1,5 +1,5 @@
-# Stand-in for Rhino's rhinoscriptsyntax, only what PesoMetalli.py calls: objects
-# are picked by typing their volumes in mm3, "-" for an open surface.
+# Stand-in for Rhino's rhinoscriptsyntax: objects are picked by typing their
+# volumes in mm3, "-" for an open surface.
 
 def GetObjects(message, filter, preselect):
     print(message)
